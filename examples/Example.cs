@@ -1,0 +1,7 @@
+#:project ../src/sclib.csproj
+using sclib;
+
+ScLibSDK.InitScLibAPI();
+IScLibAPI api = ScLibSDK.GetScLibAPI();
+Console.WriteLine("API handle: " + api.GetHandle());
+ScLibSDK.ExitScLibAPI();

@@ -1,0 +1,5 @@
+namespace sclib {
+public enum EM_PRIORITY {
+}
+
+}

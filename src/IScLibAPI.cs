@@ -1,0 +1,9 @@
+using System;
+
+namespace sclib {
+public class IScLibAPI : CHandleClassBase {
+  public IScLibAPI(IntPtr h) : base(h) {
+  }
+}
+
+}
